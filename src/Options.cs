@@ -13,10 +13,7 @@ namespace PNGoGUI
 			public static readonly int[] FILTER_TYPE  = new[] { -1, 0,1,2,3,4,5 };
 			public static readonly int[] BIT_DEPTH    = new[] { -1, 0,1,2,4,8   };
 			public static readonly int[] STRATEGY     = new[] { -1, 0,1,2,3,4 };
-			/// <summary>
-			/// Only the last value is not a power of two.
-			/// </summary>
-			public static readonly int[] BLOCK_SPLIT  = new[] { -1, 0, 1,2,4,8,16,32,64,128,256,512,1024,2048,4092 };
+			public static readonly int[] BLOCK_SPLIT  = new[] { -1, 0, 1,2,4,8,16,32,64,128,256,512,1024,2048,4096 };
 		#endregion
 
 		#region Properties and member variables
