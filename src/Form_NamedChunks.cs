@@ -214,8 +214,8 @@ namespace PNGoGUI
             // The combo box shows Select All (0), Select None (1), a separator (2), Web optimized
             // (3) and a separator (4); user presets start at 5. Picking a separator changes
             // nothing, so the current checkboxes stay as they were.
-            if (index == 2 || index == 4)
-            { // comboBox separator
+            if (index < 0 || index == 2 || index == 4)
+            { // no selection (the selected preset was deleted) or comboBox separator
                 return;
             }
             if (index == 0)
