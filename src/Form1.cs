@@ -420,7 +420,7 @@ namespace PNGoGUI {
         }
 
         private void OutPathTextBox_Leave(object sender, EventArgs e) {
-            if (OutPathTextBox.Text.Length == 0) {
+            if (OutPathTextBox.Text.Length == 0 || m_nOutPathSelectedIndex < 0) {
                 return;
             }
 
@@ -430,9 +430,9 @@ namespace PNGoGUI {
                 newPath += ".png";
             }
 
-            // m_nOutPathSelectedIndex is set only by RenameOutputButton_Click, so this handler
-            // relies on that method having run first; it is reset to -1 after the edit. Leaving an
-            // empty box returns early and keeps the box visible with the index unchanged.
+            // m_nOutPathSelectedIndex is set only by RenameOutputButton_Click and reset to -1 after
+            // the edit, so the Leave that follows an edit stored with Enter changes nothing. Leaving
+            // an empty box returns early and keeps the box visible with the index unchanged.
             ListItem li = OutListBox.Items[m_nOutPathSelectedIndex] as ListItem;
 
             // The item is replaced rather than having its Text changed, so the ListBox redraws

@@ -103,6 +103,7 @@ namespace PNGoGUI.Tests
 
 			box.Text = " /small/b ";
 			Call(form, "OutPathTextBox_KeyPress", box, new KeyPressEventArgs('\r'));
+			Call(form, "OutPathTextBox_Leave", box, EventArgs.Empty);
 			Assert.Equal(new[] { "/pictures/a.png", "/small/b.png" }, new[] { outList.Items[0].ToString(), outList.Items[1].ToString() });
 			Assert.False(box.Visible);
 		}
