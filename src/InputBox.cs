@@ -34,6 +34,7 @@ namespace PNGoGUI
 			// 
 			// label1
 			// 
+			this.label1.AutoSize = true;
 			this.label1.Location = new System.Drawing.Point(12, 9);
 			this.label1.Name = "label1";
 			this.label1.Size = new System.Drawing.Size(260, 13);
@@ -67,6 +68,8 @@ namespace PNGoGUI
 			// InputBox
 			// 
 			this.AcceptButton = this.button1;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.CancelButton = this.button2;
 			this.ClientSize = new System.Drawing.Size(284, 91);
 			this.Controls.Add(this.label1);
