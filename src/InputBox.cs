@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace PNGoGUI
 {
 	public class InputBox : System.Windows.Forms.Form
