@@ -77,15 +77,14 @@ namespace PNGoGUI {
 
         private void LoadSettings() {
             try {
-                StreamReader objFile = new StreamReader(m_strSettingsFile);
-                XmlSerializer xmls = new XmlSerializer(typeof (Settings));
+                using (StreamReader objFile = new StreamReader(m_strSettingsFile)) {
+                    XmlSerializer xmls = new XmlSerializer(typeof (Settings));
 
-                // Any failure, including a missing file on first run, is swallowed and leaves the
-                // defaults in place. The reader is not closed on failure.
-                settings = (Settings) xmls.Deserialize(objFile);
-                options = settings.Options;
-
-                objFile.Close();
+                    // Any failure, including a missing file on first run, is swallowed and leaves
+                    // the defaults in place.
+                    settings = (Settings) xmls.Deserialize(objFile);
+                    options = settings.Options;
+                }
             }
             catch (Exception) {
             }
