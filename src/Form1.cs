@@ -267,9 +267,9 @@ namespace PNGoGUI {
                 proc.WaitForExit();
 
 
-                // Only whether the output exists is checked, so a pre-existing output file is
-                // reported as success even if the tool failed.
-                if (File.Exists(liOutput.Text)) {
+                // The exit code is checked too, since the output may exist from before, or be the
+                // input itself, when the tool fails.
+                if (proc.ExitCode == 0 && File.Exists(liOutput.Text)) {
                     FileInfo fi = new FileInfo(liOutput.Text);
                     if (liInput.Type==ListItem.JobType.File) {
                         AddOutputText("Size before: " + lngFileSizeBeforeRun + " bytes\r\n");
@@ -282,6 +282,7 @@ namespace PNGoGUI {
                 else {
                     AddOutputText("The operation failed!\r\n");
                 }
+                proc.Dispose();
                 AddOutputText(NL);
                 OutputTextBox.SelectionStart = OutputTextBox.Text.Length;
                 OutputTextBox.ScrollToCaret();
