@@ -106,9 +106,8 @@ namespace PNGoGUI {
 
             // Check if file is in already in list
             foreach (ListItem li in InListBox.Items) {
-                // CompareTo is culture-sensitive and case-sensitive, so the same path written with
-                // different letter case is added twice.
-                if (strFile.CompareTo(li.Text) == 0) {
+                // Paths are compared without regard to letter case, as Windows treats them.
+                if (string.Compare(strFile, li.Text, StringComparison.OrdinalIgnoreCase) == 0) {
                     return;
                 }
             }
