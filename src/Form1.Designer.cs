@@ -338,6 +338,7 @@ namespace PNGoGUI
             // 
             // Options_BlockSplit
             // 
+            this.Options_BlockSplit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Options_BlockSplit.FormattingEnabled = true;
             this.Options_BlockSplit.Items.AddRange(new object[] {
             "Default (256)",
@@ -426,6 +427,7 @@ namespace PNGoGUI
             // 
             // Options_Strategy
             // 
+            this.Options_Strategy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Options_Strategy.FormattingEnabled = true;
             this.Options_Strategy.Items.AddRange(new object[] {
             "Default",
@@ -451,6 +453,7 @@ namespace PNGoGUI
             // 
             // Options_Bitdepth
             // 
+            this.Options_Bitdepth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Options_Bitdepth.FormattingEnabled = true;
             this.Options_Bitdepth.Items.AddRange(new object[] {
             "Default",
@@ -476,6 +479,7 @@ namespace PNGoGUI
             // 
             // Options_FilterType
             // 
+            this.Options_FilterType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Options_FilterType.FormattingEnabled = true;
             this.Options_FilterType.Items.AddRange(new object[] {
             "Default",
@@ -502,6 +506,7 @@ namespace PNGoGUI
             // 
             // Options_ColorType
             // 
+            this.Options_ColorType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Options_ColorType.FormattingEnabled = true;
             this.Options_ColorType.Items.AddRange(new object[] {
             "Default",

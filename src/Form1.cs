@@ -353,8 +353,7 @@ namespace PNGoGUI {
 
             options.RandomizeTables = Options_RandomizeTables.Checked;
             options.WriteFileIfBigger = Options_WriteFileIfBigger.Checked;
-            // SelectedIndex is -1 when the user has typed free text into the combo instead of
-            // choosing an item, and indexing the array with -1 throws.
+            // The combos are drop-down lists, so each has an item selected.
             options.ColorType = Options.COLOR_TYPE[Options_ColorType.SelectedIndex];
             options.FilterType = Options.FILTER_TYPE[Options_FilterType.SelectedIndex];
             options.Bitdepth = Options.BIT_DEPTH[Options_Bitdepth.SelectedIndex];
